@@ -10,6 +10,7 @@ namespace WpfApplication1
         public MainWindow()
         {
             InitializeComponent();
+            this.DataContext = new ViewModel();
         }
     }
 }
